@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using MIRITRO.YDAL;
 
 namespace MIRITRO
 {
@@ -303,7 +302,7 @@ namespace MIRITRO
 
         /// <summary>
         /// Double-click reads the focused row itself because the context menu has not opened; it
-        /// then opens ÖdemeEkrani with kod 4.
+        /// then opens ÖdemeAl with kod 4.
         /// </summary>
         private void cariGrid_DoubleClick(object sender, EventArgs e)
         {
@@ -316,7 +315,7 @@ namespace MIRITRO
             if (cariGridRow != 0)
             {
                 filterString = cariGrid.ActiveFilterString;
-                ÖdemeEkrani cht = new ÖdemeEkrani();
+                ÖdemeAl cht = new ÖdemeAl();
                 cht.cariId = cariGridRow;
                 cht.kod = 4;
                 cht.ShowDialog();
@@ -373,13 +372,13 @@ namespace MIRITRO
         }
 
         /// <summary>
-        /// There is no zero check here, so CariEkstre can open with cari 0 when no row has been
+        /// There is no zero check here, so CariHareketler can open with cariId 0 when no row has been
         /// picked.
         /// </summary>
         private void cariEkstreToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CariEkstre btf = new CariEkstre();
-            btf.cari = cariGridRow;
+            CariHareketler btf = new CariHareketler();
+            btf.cariId = cariGridRow;
             btf.Show();
         }
     }

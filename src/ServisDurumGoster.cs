@@ -382,7 +382,7 @@ namespace MIRITRO
                     sql.CommScalar("DELETE FROM SERVIS_HAREKETLERI WHERE sr_id=" + teknikGridRow + "");
 
                     Yenile();
-                    AnasayfaDeneme teknike = (AnasayfaDeneme)Application.OpenForms["AnasayfaDeneme"];
+                    Anasayfa teknike = (Anasayfa)Application.OpenForms["Anasayfa"];
                     teknike.DurumlariGoster();
 
                 }
@@ -448,7 +448,7 @@ namespace MIRITRO
                 // The job is set back to "Açık". Then the main form's counts are refreshed, the
                 // list is reloaded, and this form closes.
                 sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_aktif='Açık' WHERE sr_id=" + teknikGridRow + "");
-                AnasayfaDeneme teknike = (AnasayfaDeneme)Application.OpenForms["AnasayfaDeneme"];
+                Anasayfa teknike = (Anasayfa)Application.OpenForms["Anasayfa"];
                 teknike.DurumlariGoster();
                 MessageBox.Show("CİHAZ SERVİSE GERİ ALINDI", "BİLGİLENDİRME", MessageBoxButtons.OK, MessageBoxIcon.Information);
                

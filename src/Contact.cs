@@ -1,0 +1,6 @@
+namespace MIRITRO
+{
+    public class Contact
+    {
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace MIRITRO.Tests
+{
+    public class CariTestleri : FormTesti
+    {
+        static int CariEkle(string unvan, double bakiye)
+        {
+            return Ekle("INSERT INTO CARILER (c_unvan, c_tel, c_bakiye) VALUES (@p0, '05321112233', @p1)", unvan, bakiye);
+        }
+
+        static double Bakiye(int cari)
+        {
+            return Convert.ToDouble(Sorgu("SELECT c_bakiye FROM CARILER WHERE c_id=@p0", cari));
+        }
+
+        [Fact]
+        public void SilHesabiHareketleriVeServisleriyleSiler()
+        {
+            int cari = CariEkle("SİLİNECEK", 10);
+            Ekle("INSERT INTO CARI_HAREKETLER (ch_cari, ch_ucret) VALUES (@p0, 10)", cari);
+            Ekle("INSERT INTO SERVIS_HAREKETLERI (sr_musteri, sr_aktif) VALUES (@p0, 'Açık')", cari);
+            CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
+            Cevap(DialogResult.Yes);
+            Cagir(tablo, "silToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM CARILER WHERE c_id=@p0", cari));
+            Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM CARI_HAREKETLER WHERE ch_cari=@p0", cari));
+            Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM SERVIS_HAREKETLERI WHERE sr_musteri=@p0", cari));
+        }
+
+        [Fact]
+        public void CtrlF1BakiyeyiSifirlar()
+        {
+            int cari = CariEkle("SIFIRLANACAK", 75.5);
+            CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
+            Cevap(DialogResult.Yes);
+            Cagir(tablo, "CariHesapTablo_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.F1));
+            Assert.Equal(0.0, Bakiye(cari));
+        }
+
+        [Theory]
+        [InlineData("tahsilatToolStripMenuItem_Click", 3, -40.0)]
+        [InlineData("borçGirişiToolStripMenuItem_Click", 4, 40.0)]
+        [InlineData("tahsilatYapToolStripMenuItem_Click", 5, -40.0)]
+        [InlineData("ödemeYapToolStripMenuItem_Click", 6, 40.0)]
+        public void OdemeAlBakiyeyiTuruneGoreOynatir(string menu, int tur, double degisim)
+        {
+            int cari = CariEkle("ÖDEME " + tur, 100);
+            CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
+            Cevap(f => { Alan<DevExpress.XtraEditors.CalcEdit>(f, "odemeTutar").EditValue = 40.0; Tikla(f, "odemeKaydet"); });
+            Cevap(DialogResult.OK);
+            Cagir(tablo, menu, null, EventArgs.Empty);
+            Assert.Equal(100 + degisim, Bakiye(cari));
+            Assert.Equal(40.0, Sorgu("SELECT ch_ucret FROM CARI_HAREKETLER WHERE ch_cari=@p0 AND ch_odeme_tipi=@p1", cari, tur));
+            GridView grid = Alan<GridView>(tablo, "cariGrid");
+            int satir = Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "ID")) == cari);
+            Assert.Equal(100 + degisim, grid.GetRowCellValue(satir, "BAKİYE"));
+        }
+
+        [Fact]
+        public void BosTutarHicbirSeyDegistirmez()
+        {
+            int cari = CariEkle("BOŞ TUTAR", 100);
+            ÖdemeAl odeme = Goster(new ÖdemeAl { cariId = cari, kod = 3, kod1 = 1 });
+            Tikla(odeme, "odemeKaydet");
+            Alan<DevExpress.XtraEditors.CalcEdit>(odeme, "odemeTutar").EditValue = 0;
+            Tikla(odeme, "odemeKaydet");
+            Assert.Equal(100.0, Bakiye(cari));
+            Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM CARI_HAREKETLER WHERE ch_cari=@p0", cari));
+            Assert.True(odeme.Visible);
+        }
+
+        [Fact]
+        public void CariHesapKayitYeniHesapAcarVeDuzenler()
+        {
+            Cevap(DialogResult.OK);
+            CariHesapKayit yeni = Goster(new CariHesapKayit());
+            Alan<Control>(yeni, "cariUnvan").Text = "YENİ MÜŞTERİ";
+            Alan<Control>(yeni, "cariTel").Text = "0555 111 22 33";
+            Tikla(yeni, "cariKaydet");
+            int cari = Convert.ToInt32(Sorgu("SELECT c_id FROM CARILER WHERE c_unvan='YENİ MÜŞTERİ'"));
+            Assert.Equal(0.0, Bakiye(cari));
+
+            Cevap(DialogResult.OK);
+            CariHesapKayit duzenle = Goster(new CariHesapKayit { cariId = cari });
+            Assert.Equal("0555 111 22 33", Alan<Control>(duzenle, "cariTel").Text);
+            Alan<Control>(duzenle, "cariUnvan").Text = "DÜZENLENEN MÜŞTERİ";
+            Tikla(duzenle, "cariKaydet");
+            Assert.Equal("DÜZENLENEN MÜŞTERİ", Sorgu("SELECT c_unvan FROM CARILER WHERE c_id=@p0", cari));
+
+            CariHesapKayit bos = Goster(new CariHesapKayit { cariId = cari });
+            Alan<Control>(bos, "cariUnvan").Text = " ";
+            Tikla(bos, "cariKaydet");
+            Assert.Equal("DÜZENLENEN MÜŞTERİ", Sorgu("SELECT c_unvan FROM CARILER WHERE c_id=@p0", cari));
+        }
+
+        [Fact]
+        public void AlacakliHesaplarYalnizcaEksiBakiyeleriListeler()
+        {
+            int eksi = CariEkle("ALACAKLI", -20);
+            int arti = CariEkle("BORÇLU", 20);
+            Sorgu("UPDATE CARILER SET c_bakiye=-1 WHERE c_unvan='PEŞİN CARİ'");
+            AlacakliHesaplar form = Goster(new AlacakliHesaplar());
+            Sorgu("UPDATE CARILER SET c_bakiye=0 WHERE c_unvan='PEŞİN CARİ'");
+            GridView grid = Alan<GridView>(form, "cariGrid");
+            var unvanlar = Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "ÜNVAN").ToString()).ToList();
+            Assert.Contains("ALACAKLI", unvanlar);
+            Assert.DoesNotContain("BORÇLU", unvanlar);
+            Assert.DoesNotContain("PEŞİN CARİ", unvanlar);
+            Assert.All(Enumerable.Range(0, grid.RowCount), i => Assert.True(Convert.ToDouble(grid.GetRowCellValue(i, "BAKİYE")) < 0));
+        }
+    }
+}
