@@ -102,6 +102,23 @@ namespace MIRITRO.Tests
         }
 
         [Fact]
+        public void KayitliFiltreDiyalogListeyiYenileyinceGeriGelir()
+        {
+            int cari = CariEkle("FİLTRELİ MÜŞTERİ", 0);
+            CariEkle("DİĞER MÜŞTERİ", 0);
+            CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Alan<Control>(tablo, "cariGridControl").Controls.Find("filter_ÜNVAN", true)[0].Text = "FİLTRELİ";
+            GridView grid = Alan<GridView>(tablo, "cariGrid");
+            Assert.Equal(1, grid.RowCount);
+            Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
+            Cevap(f => { Alan<Control>(f, "cariTel").Text = "0212 999 88 77"; Tikla(f, "cariKaydet"); });
+            Cevap(DialogResult.OK);
+            Cagir(tablo, "güncelleToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal(1, grid.RowCount);
+            Assert.Equal("0212 999 88 77", grid.GetRowCellValue(0, "TEL"));
+        }
+
+        [Fact]
         public void AlacakliHesaplarYalnizcaEksiBakiyeleriListeler()
         {
             int eksi = CariEkle("ALACAKLI", -20);

@@ -75,6 +75,7 @@ namespace MIRITRO.Tests
         readonly Queue<Action<Form>> cevaplar = new Queue<Action<Form>>();
         readonly HashSet<Form> cevaplananlar = new HashSet<Form>();
         readonly Timer zamanlayici = new Timer { Interval = 50 };
+        Exception hata;
 
         protected FormTesti()
         {
@@ -95,6 +96,8 @@ namespace MIRITRO.Tests
             zamanlayici.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            if (hata != null)
+                throw hata;
             Assert.Empty(cevaplar);
         }
 
@@ -122,7 +125,11 @@ namespace MIRITRO.Tests
         /// <summary>The next modal form is handed to this action (fill it in, click its button).</summary>
         protected void Cevap(Action<Form> islem)
         {
-            cevaplar.Enqueue(f => f.BeginInvoke(islem, f));
+            cevaplar.Enqueue(f => f.BeginInvoke((Action)delegate
+            {
+                try { islem(f); }
+                catch (Exception e) { hata = e; f.Close(); }
+            }));
         }
 
         protected static T Goster<T>(T form) where T : Form
@@ -145,11 +152,16 @@ namespace MIRITRO.Tests
         /// <summary>Focuses the grid row whose ID is given and opens the grid's context menu over it.</summary>
         protected static void Sec(Form form, string gorunum, string menu, int id)
         {
+            Sec(form, gorunum, id);
+            Cagir(form, menu, null, new System.ComponentModel.CancelEventArgs());
+        }
+
+        protected static void Sec(Form form, string gorunum, int id)
+        {
             DevExpress.XtraGrid.Views.Grid.GridView grid = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(form, gorunum);
             for (int i = 0; i < grid.RowCount; i++)
                 if (Convert.ToInt32(grid.GetRowCellValue(i, "ID")) == id)
                     grid.FocusedRowHandle = i;
-            Cagir(form, menu, null, new System.ComponentModel.CancelEventArgs());
         }
 
         protected static void Tikla(object form, string dugme)
