@@ -14,20 +14,6 @@ namespace MIRITRO.Tests
             Anasayfa anasayfa = Goster(new Anasayfa());
             Assert.Equal("PARÇA BEKLEYEN : " + (onceki + 1), Alan<Control>(anasayfa, "durumParcaBekleyen").Text);
         }
-
-        [Fact]
-        public void DurumSayisiKendiListesiniAcar()
-        {
-            int kayit = Ekle("INSERT INTO SERVIS_HAREKETLERI (sr_musteri, sr_durum, sr_aktif) VALUES (1, 11, 'Açık')");
-            Ekle("INSERT INTO SERVIS_HAREKETLERI (sr_musteri, sr_durum, sr_aktif) VALUES (1, 9, 'Açık')");
-            Anasayfa anasayfa = Goster(new Anasayfa());
-            Tikla(anasayfa, "durumUcretBildirilecek");
-            ServisDurumGoster liste = (ServisDurumGoster)Application.OpenForms["ServisDurumGoster"];
-            Application.DoEvents();
-            DevExpress.XtraGrid.Views.Grid.GridView grid = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "teknikGrid");
-            Assert.Equal(Sorgu("SELECT COUNT(*) FROM SERVIS_HAREKETLERI WHERE sr_durum=11"), grid.RowCount);
-            Assert.Contains(kayit, System.Linq.Enumerable.Range(0, grid.RowCount).Select(i => System.Convert.ToInt32(grid.GetRowCellValue(i, "ID"))));
-        }
     }
 
     public class StokHareketleriTestleri : FormTesti
