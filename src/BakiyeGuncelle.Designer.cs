@@ -41,6 +41,7 @@ namespace MIRITRO
             this.bakiyeCari.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
             this.bakiyeCari.Properties.Appearance.Options.UseFont = true;
             this.bakiyeCari.Properties.AutoHeight = false;
+            this.bakiyeCari.Properties.ReadOnly = true;
             this.bakiyeCari.Size = new System.Drawing.Size(248, 26);
             this.bakiyeCari.TabIndex = 0;
             // 

@@ -41,6 +41,7 @@ namespace MIRITRO
             this.cariUnvan.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
             this.cariUnvan.Properties.Appearance.Options.UseFont = true;
             this.cariUnvan.Properties.AutoHeight = false;
+            this.cariUnvan.Properties.ReadOnly = true;
             this.cariUnvan.Size = new System.Drawing.Size(588, 26);
             this.cariUnvan.TabIndex = 0;
             // 

@@ -107,6 +107,7 @@ namespace MIRITRO
             this.n11IlanNo.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
             this.n11IlanNo.Properties.Appearance.Options.UseFont = true;
             this.n11IlanNo.Properties.AutoHeight = false;
+            this.n11IlanNo.Properties.ReadOnly = true;
             this.n11IlanNo.Size = new System.Drawing.Size(288, 26);
             this.n11IlanNo.TabIndex = 3;
             // 

@@ -22,6 +22,7 @@ namespace MIRITRO
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.etiketYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.detayGirişiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stokGridControl = new DevExpress.XtraGrid.GridControl();
             this.stokGrid = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -39,6 +40,7 @@ namespace MIRITRO
             this.toolStripMenuItem1,
             this.toolStripMenuItem2,
             this.toolStripMenuItem3,
+            this.detayGirişiToolStripMenuItem,
             this.etiketYazdırToolStripMenuItem,
             this.listeyiYazdırToolStripMenuItem,
             this.n11İleSatışYapToolStripMenuItem});
@@ -67,6 +69,13 @@ namespace MIRITRO
             this.toolStripMenuItem3.Size = new System.Drawing.Size(159, 22);
             this.toolStripMenuItem3.Text = "Güncelle";
             this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            // 
+            // detayGirişiToolStripMenuItem
+            // 
+            this.detayGirişiToolStripMenuItem.Name = "detayGirişiToolStripMenuItem";
+            this.detayGirişiToolStripMenuItem.Size = new System.Drawing.Size(159, 22);
+            this.detayGirişiToolStripMenuItem.Text = "Detay Girişi";
+            this.detayGirişiToolStripMenuItem.Click += new System.EventHandler(this.detayGirişiToolStripMenuItem_Click);
             // 
             // etiketYazdırToolStripMenuItem
             // 
@@ -144,6 +153,7 @@ namespace MIRITRO
         private DevExpress.XtraGrid.Views.Grid.GridView stokGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView8;
         private System.Windows.Forms.ToolStripMenuItem etiketYazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem detayGirişiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem n11İleSatışYapToolStripMenuItem;
     }

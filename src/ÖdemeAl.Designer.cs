@@ -44,6 +44,7 @@ namespace MIRITRO
             this.odemeCari.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
             this.odemeCari.Properties.Appearance.Options.UseFont = true;
             this.odemeCari.Properties.AutoHeight = false;
+            this.odemeCari.Properties.ReadOnly = true;
             this.odemeCari.Size = new System.Drawing.Size(248, 26);
             this.odemeCari.TabIndex = 0;
             // 

@@ -77,6 +77,12 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        // The forms are shown with ShowDialog and never disposed; under Mono a form finalized after
+        // its fonts lays itself out again and ends the program, so forms are left to Close instead.
+        public XtraForm()
+        {
+            GC.SuppressFinalize(this);
+        }
     }
 
     /// <summary>Settings of a text editor, set through its Properties.</summary>

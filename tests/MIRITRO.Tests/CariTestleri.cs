@@ -27,7 +27,7 @@ namespace MIRITRO.Tests
             CariHesapTablo tablo = Goster(new CariHesapTablo());
             Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
             Cevap(DialogResult.Yes);
-            Cagir(tablo, "silToolStripMenuItem_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "silToolStripMenuItem").PerformClick();
             Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM CARILER WHERE c_id=@p0", cari));
             Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM CARI_HAREKETLER WHERE ch_cari=@p0", cari));
             Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM SERVIS_HAREKETLERI WHERE sr_musteri=@p0", cari));
@@ -45,10 +45,10 @@ namespace MIRITRO.Tests
         }
 
         [Theory]
-        [InlineData("tahsilatToolStripMenuItem_Click", 3, -40.0)]
-        [InlineData("borçGirişiToolStripMenuItem_Click", 4, 40.0)]
-        [InlineData("tahsilatYapToolStripMenuItem_Click", 5, -40.0)]
-        [InlineData("ödemeYapToolStripMenuItem_Click", 6, 40.0)]
+        [InlineData("tahsilatToolStripMenuItem", 3, -40.0)]
+        [InlineData("borçGirişiToolStripMenuItem", 4, 40.0)]
+        [InlineData("tahsilatYapToolStripMenuItem", 5, -40.0)]
+        [InlineData("ödemeYapToolStripMenuItem", 6, 40.0)]
         public void OdemeAlBakiyeyiTuruneGoreOynatir(string menu, int tur, double degisim)
         {
             int cari = CariEkle("ÖDEME " + tur, 100);
@@ -56,7 +56,7 @@ namespace MIRITRO.Tests
             Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
             Cevap(f => { Alan<DevExpress.XtraEditors.CalcEdit>(f, "odemeTutar").EditValue = 40.0; Tikla(f, "odemeKaydet"); });
             Cevap(DialogResult.OK);
-            Cagir(tablo, menu, null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, menu).PerformClick();
             Assert.Equal(100 + degisim, Bakiye(cari));
             Assert.Equal(40.0, Sorgu("SELECT ch_ucret FROM CARI_HAREKETLER WHERE ch_cari=@p0 AND ch_odeme_tipi=@p1", cari, tur));
             GridView grid = Alan<GridView>(tablo, "cariGrid");
@@ -113,7 +113,7 @@ namespace MIRITRO.Tests
             Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
             Cevap(f => { Alan<Control>(f, "cariTel").Text = "0212 999 88 77"; Tikla(f, "cariKaydet"); });
             Cevap(DialogResult.OK);
-            Cagir(tablo, "güncelleToolStripMenuItem_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "güncelleToolStripMenuItem").PerformClick();
             Assert.Equal(1, grid.RowCount);
             Assert.Equal("0212 999 88 77", grid.GetRowCellValue(0, "TEL"));
         }

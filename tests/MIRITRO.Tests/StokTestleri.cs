@@ -109,7 +109,7 @@ namespace MIRITRO.Tests
             StokTablo tablo = Goster(new StokTablo());
             Sec(tablo, "stokGrid", "contextMenuStrip2_Opening", stok);
             Cevap(DialogResult.Yes);
-            Cagir(tablo, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "toolStripMenuItem2").PerformClick();
             Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM STOK WHERE st_id=@p0", stok));
         }
 
@@ -130,9 +130,9 @@ namespace MIRITRO.Tests
                 Tikla(f, beklenen == "StokDetayPC" ? "pcKaydet" : "detayKaydet");
             });
             Cevap(DialogResult.OK);
-            Cagir(tablo, "detayGirişiToolStripMenuItem_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "detayGirişiToolStripMenuItem").PerformClick();
             Cevap(f => { Assert.Equal("İ7 İŞLEMCİ", Alan<TextEdit>(f, alan).Text); f.Close(); });
-            Cagir(tablo, "detayGirişiToolStripMenuItem_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "detayGirişiToolStripMenuItem").PerformClick();
         }
 
         [Fact]
@@ -144,7 +144,7 @@ namespace MIRITRO.Tests
             Sec(tablo, "stokGrid", "contextMenuStrip2_Opening", stok);
             string rapor = null;
             Cevap(f => { rapor = f.Controls["reportText"].Text; f.Close(); });
-            Cagir(tablo, "etiketYazdırToolStripMenuItem_Click", null, EventArgs.Empty);
+            Alan<ToolStripMenuItem>(tablo, "etiketYazdırToolStripMenuItem").PerformClick();
             Assert.Contains("ETİKETLİ ÜRÜN", rapor);
             Assert.Contains("ETK-2", rapor);
             Assert.DoesNotContain("BAŞKA ÜRÜN", rapor);
