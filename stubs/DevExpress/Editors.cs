@@ -78,10 +78,18 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         // The forms are shown with ShowDialog and never disposed; under Mono a form finalized after
-        // its fonts lays itself out again and ends the program, so forms are left to Close instead.
+        // its own or its owner's fonts lays the owner out again and ends the program, so forms are
+        // not finalized and, once closed, let go of the message boxes and dialogs they owned.
         public XtraForm()
         {
             GC.SuppressFinalize(this);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (Form sahipli in OwnedForms)
+                sahipli.Owner = null;
+            base.OnFormClosed(e);
         }
     }
 

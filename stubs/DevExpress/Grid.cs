@@ -89,7 +89,7 @@ namespace DevExpress.XtraGrid
                 AllowUserToDeleteRows = false, AllowUserToResizeRows = false, RowHeadersVisible = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
                 BorderStyle = BorderStyle.None, BackgroundColor = SystemColors.Window,
-                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize,
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
             };
             filterRow = new Panel { Name = "autoFilterRow", Dock = DockStyle.Top, Height = 22, Visible = false };
             footer = new Panel { Name = "footer", Dock = DockStyle.Bottom, Height = 22, Visible = false, BackColor = SystemColors.Control };
@@ -233,6 +233,7 @@ namespace DevExpress.XtraGrid
         {
             Font f = Grid.DefaultCellStyle.Font ?? Font;
             int h = f.Height + 9;
+            Grid.ColumnHeadersHeight = (Grid.ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 9;
             Grid.RowTemplate.Height = h;
             if (h == rowHeight) return;
             rowHeight = h;
