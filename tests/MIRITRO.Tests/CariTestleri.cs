@@ -44,6 +44,22 @@ namespace MIRITRO.Tests
             Assert.Equal(0.0, Bakiye(cari));
         }
 
+        [Fact]
+        public void CtrlF2BakiyeyiGirilenDegereAyarlar()
+        {
+            int cari = CariEkle("BAKİYESİ GÜNCELLENECEK", 75.5);
+            CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Sec(tablo, "cariGrid", cari);
+            Cagir(tablo, "CariHesapTablo_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.F2));
+            Form bakiye = Application.OpenForms["BakiyeGuncelle"];
+            Application.DoEvents();
+            Assert.Equal(75.5, Convert.ToDouble(Alan<DevExpress.XtraEditors.CalcEdit>(bakiye, "bakiyeTutar").EditValue));
+            Alan<DevExpress.XtraEditors.CalcEdit>(bakiye, "bakiyeTutar").EditValue = 12.25;
+            Cevap(DialogResult.OK);
+            Tikla(bakiye, "bakiyeKaydet");
+            Assert.Equal(12.25, Bakiye(cari));
+        }
+
         [Theory]
         [InlineData("tahsilatToolStripMenuItem", 3, -40.0)]
         [InlineData("borçGirişiToolStripMenuItem", 4, 40.0)]

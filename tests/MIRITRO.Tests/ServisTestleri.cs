@@ -78,6 +78,19 @@ namespace MIRITRO.Tests
             Assert.False(ekle.Visible);
         }
 
+        [Fact]
+        public void ParcaEkleMalzemeyiVeFiyatiEkler()
+        {
+            int stok = Ekle("INSERT INTO STOK (st_barkod, st_adi, st_adet, st_fiyat_satis) VALUES ('PRC', 'BATARYA', 4, 120)");
+            ServisKayit kayit = Goster(new ServisKayit());
+            kayit.servisMalzeme.Text = "EKRAN";
+            kayit.servisUcret.EditValue = 300;
+            Cevap(f => { Sec(f, "gridView1", stok); Cagir(f, "gridView1_RowClick", null, null); });
+            Tikla(kayit, "servisParcaEkle");
+            Assert.Equal("EKRAN,BATARYA", kayit.servisMalzeme.Text);
+            Assert.Equal(420.0, Convert.ToDouble(kayit.servisUcret.EditValue));
+        }
+
         [Theory]
         [InlineData("durumTeknikServiste", "sr_aktif='Açık'")]
         [InlineData("durumParcaBekleyen", "sr_durum=6")]
