@@ -24,6 +24,9 @@ namespace MIRITRO
         private void bakiyeKaydet_Click(object sender, EventArgs e)
         {
             sql.CommScalar("UPDATE CARILER SET c_bakiye=@bakiye WHERE c_id=@id", new SqlParameter("@bakiye", Convert.ToDouble(bakiyeTutar.EditValue)), new SqlParameter("@id", cari));
+            CariHesapTablo tablo = (CariHesapTablo)Application.OpenForms["CariHesapTablo"];
+            if (tablo != null)
+                tablo.CariDoldur();
             MessageBox.Show("BAKİYE GÜNCELLENDİ", "BİLGİLENDİRME", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();
         }

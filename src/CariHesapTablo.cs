@@ -29,9 +29,7 @@ namespace MIRITRO
 
             // Machine name plus the first adapter's physical address, kept as pcKullanici.
             pcKullanici = Environment.MachineName + GetMACAddress();
-            // The count covers every row in CARILER, including the 'PEŞİN CARİ' row the grid
-            // hides, so it can be one more than the number of rows shown.
-            musteriSayisi.Text = sql.CommScalar("SELECT COUNT(*) FROM CARILER").ToString();
+            musteriSayisi.Text = sql.CommScalar("SELECT COUNT(*) FROM CARILER WHERE c_unvan!='PEŞİN CARİ'").ToString();
             CariDoldur();
         }
 
@@ -364,8 +362,8 @@ namespace MIRITRO
                     filterString = cariGrid.ActiveFilterString;
                     BakiyeGuncelle btf = new BakiyeGuncelle();
                     btf.cari = cariGridRow;
-                    // BakiyeGuncelle opens modeless with Show, so the grid is not refreshed when
-                    // it closes.
+                    // BakiyeGuncelle opens modeless with Show and refreshes the grid itself after
+                    // saving.
                     btf.Show();
                 }
             }

@@ -14,7 +14,7 @@ namespace MIRITRO
         /// </summary>
         public int kod { get; set; }
         /// <summary>
-        /// The list to refresh after saving: 1 CariHesapTablo, 3 AlacakliHesaplar.
+        /// The list to refresh after saving: 3 AlacakliHesaplar, any other CariHesapTablo.
         /// </summary>
         public int kod1 { get; set; }
 
@@ -42,10 +42,10 @@ namespace MIRITRO
             sql.CommScalar("INSERT INTO CARI_HAREKETLER (ch_tarih, ch_cari, ch_odeme_tipi, ch_ucret, ch_aciklama) VALUES (GETDATE(), @cari, @tip, @tutar, @aciklama)",
                 new SqlParameter("@cari", cariId), new SqlParameter("@tip", kod + 2), new SqlParameter("@tutar", tutar), new SqlParameter("@aciklama", odemeAciklama.Text));
             sql.CommScalar("UPDATE CARILER SET c_bakiye=c_bakiye+@degisim WHERE c_id=@cari", new SqlParameter("@degisim", degisim), new SqlParameter("@cari", cariId));
-            if (kod1 == 1)
-                ((CariHesapTablo)Application.OpenForms["CariHesapTablo"]).CariDoldur();
             if (kod1 == 3)
                 ((AlacakliHesaplar)Application.OpenForms["AlacakliHesaplar"]).CariDoldur();
+            else
+                ((CariHesapTablo)Application.OpenForms["CariHesapTablo"]).CariDoldur();
             MessageBox.Show(islemAdlari[kod] + " KAYDEDİLDİ", "BİLGİLENDİRME", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();
         }

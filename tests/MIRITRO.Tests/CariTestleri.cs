@@ -58,6 +58,13 @@ namespace MIRITRO.Tests
             Cevap(DialogResult.OK);
             Tikla(bakiye, "bakiyeKaydet");
             Assert.Equal(12.25, Bakiye(cari));
+            Assert.Equal(12.25, GridBakiyesi(tablo, cari));
+        }
+
+        static object GridBakiyesi(CariHesapTablo tablo, int cari)
+        {
+            GridView grid = Alan<GridView>(tablo, "cariGrid");
+            return grid.GetRowCellValue(Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "ID")) == cari), "BAKİYE");
         }
 
         [Theory]
@@ -65,6 +72,7 @@ namespace MIRITRO.Tests
         [InlineData("borçGirişiToolStripMenuItem", 4, 40.0)]
         [InlineData("tahsilatYapToolStripMenuItem", 5, -40.0)]
         [InlineData("ödemeYapToolStripMenuItem", 6, 40.0)]
+        [InlineData("cariGrid_DoubleClick", 6, 40.0)]
         public void OdemeAlBakiyeyiTuruneGoreOynatir(string menu, int tur, double degisim)
         {
             int cari = CariEkle("ÖDEME " + tur, 100);
@@ -72,12 +80,13 @@ namespace MIRITRO.Tests
             Sec(tablo, "cariGrid", "contextMenuStrip1_Opening", cari);
             Cevap(f => { Alan<DevExpress.XtraEditors.CalcEdit>(f, "odemeTutar").EditValue = 40.0; Tikla(f, "odemeKaydet"); });
             Cevap(DialogResult.OK);
-            Alan<ToolStripMenuItem>(tablo, menu).PerformClick();
+            if (menu == "cariGrid_DoubleClick")
+                Cagir(tablo, menu, null, EventArgs.Empty);
+            else
+                Alan<ToolStripMenuItem>(tablo, menu).PerformClick();
             Assert.Equal(100 + degisim, Bakiye(cari));
             Assert.Equal(40.0, Sorgu("SELECT ch_ucret FROM CARI_HAREKETLER WHERE ch_cari=@p0 AND ch_odeme_tipi=@p1", cari, tur));
-            GridView grid = Alan<GridView>(tablo, "cariGrid");
-            int satir = Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "ID")) == cari);
-            Assert.Equal(100 + degisim, grid.GetRowCellValue(satir, "BAKİYE"));
+            Assert.Equal(100 + degisim, GridBakiyesi(tablo, cari));
         }
 
         [Fact]
@@ -123,6 +132,7 @@ namespace MIRITRO.Tests
             int cari = CariEkle("FİLTRELİ MÜŞTERİ", 0);
             CariEkle("DİĞER MÜŞTERİ", 0);
             CariHesapTablo tablo = Goster(new CariHesapTablo());
+            Assert.Equal(Alan<GridView>(tablo, "cariGrid").RowCount.ToString(), Alan<Control>(tablo, "musteriSayisi").Text);
             Alan<Control>(tablo, "cariGridControl").Controls.Find("filter_ÜNVAN", true)[0].Text = "FİLTRELİ";
             GridView grid = Alan<GridView>(tablo, "cariGrid");
             Assert.Equal(1, grid.RowCount);
