@@ -34,6 +34,16 @@ namespace MIRITRO
             durumGenelToplam.Text = "GENEL TOPLAM : " + sql.CommScalar("SELECT COUNT(*) FROM SERVIS_HAREKETLERI");
         }
 
+        /// <summary>
+        /// After a service record changes: refreshes the open service lists and the counts.
+        /// </summary>
+        public static void ServisleriYenile()
+        {
+            (Application.OpenForms["ServisRapor"] as ServisRapor)?.ServisDoldur();
+            (Application.OpenForms["ServisDurumGoster"] as ServisDurumGoster)?.Yenile();
+            (Application.OpenForms["Anasayfa"] as Anasayfa)?.DurumlariGoster();
+        }
+
         private void durum_Click(object sender, EventArgs e)
         {
             ServisDurumGoster goster = new ServisDurumGoster();

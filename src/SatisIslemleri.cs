@@ -67,6 +67,8 @@ namespace MIRITRO
 
         private void satisVeresiye_Click(object sender, EventArgs e)
         {
+            if (sepetGrid.RowCount == 0)
+                return;
             CariSecim cariSecim = new CariSecim();
             cariSecim.satis = 1;
             cariSecim.ShowDialog();

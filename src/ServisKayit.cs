@@ -91,15 +91,7 @@ namespace MIRITRO
                 new SqlParameter("@ucret", ucret), new SqlParameter("@alinan", alinan), new SqlParameter("@indirim", indirim), new SqlParameter("@kalan", ucret - alinan - indirim),
                 new SqlParameter("@malzeme", servisMalzeme.Text), new SqlParameter("@materyel", servisMateryel.Text), new SqlParameter("@ozelNot", servisOzelNot.Text),
                 new SqlParameter("@id", servisId));
-            ServisRapor servisRapor = (ServisRapor)Application.OpenForms["ServisRapor"];
-            if (servisRapor != null)
-                servisRapor.ServisDoldur();
-            ServisDurumGoster servisDurumGoster = (ServisDurumGoster)Application.OpenForms["ServisDurumGoster"];
-            if (servisDurumGoster != null)
-                servisDurumGoster.Yenile();
-            Anasayfa anasayfa = (Anasayfa)Application.OpenForms["Anasayfa"];
-            if (anasayfa != null)
-                anasayfa.DurumlariGoster();
+            Anasayfa.ServisleriYenile();
             MessageBox.Show("SERVİS KAYDI KAYDEDİLDİ", "BİLGİLENDİRME", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();
         }

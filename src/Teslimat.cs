@@ -44,6 +44,7 @@ namespace MIRITRO
                     cariSecim.satilanMalzemeler = Convert.ToString(sql.CommScalar("SELECT sr_malzeme FROM SERVIS_HAREKETLERI WHERE sr_id=@id", new SqlParameter("@id", servisId)));
                     cariSecim.ShowDialog();
                 }
+                Anasayfa.ServisleriYenile();
             }
             Close();
         }

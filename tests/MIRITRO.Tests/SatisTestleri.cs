@@ -106,6 +106,18 @@ namespace MIRITRO.Tests
         }
 
         [Fact]
+        public void BosSepetteVeresiyeCariSecimAcmaz()
+        {
+            Sorgu("UPDATE SATIS_HAREKETLERI SET sts_aktif=0");
+            SatisIslemleri satis = Goster(new SatisIslemleri());
+            Form acilan = null;
+            satis.BeginInvoke((Action)delegate { acilan = Application.OpenForms["CariSecim"]; acilan?.Close(); });
+            Tikla(satis, "satisVeresiye");
+            Application.DoEvents();
+            Assert.Null(acilan);
+        }
+
+        [Fact]
         public void ServisAktarimiBakiyeyiKalanKadarArtirirVeKaydiKapatir()
         {
             cari = Ekle("INSERT INTO CARILER (c_unvan, c_bakiye) VALUES ('SERVİS CARİSİ', 10)");

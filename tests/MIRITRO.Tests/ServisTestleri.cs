@@ -170,13 +170,17 @@ namespace MIRITRO.Tests
             Assert.True(sms.Visible);
         }
 
-        [Fact]
-        public void TeslimatAlaniKaydederVeCariyeAktarir()
+        [Theory]
+        [InlineData("ServisRapor")]
+        [InlineData("ServisDurumGoster")]
+        public void TeslimatAlaniKaydederCariyeAktarirVeListeleriYeniler(string listeAdi)
         {
             int kayit = ServisEkle(CariEkle("TESLİM MÜŞTERİSİ"), 9);
             int cari = CariEkle("ÖDEYEN CARİ");
-            ServisRapor rapor = Goster(new ServisRapor());
-            Sec(rapor, "teknikGrid", "contextMenuStrip3_Opening", kayit);
+            Anasayfa anasayfa = Goster(new Anasayfa());
+            string teslim = Sayi(anasayfa, "durumTeslimEdilecek");
+            Form liste = Goster(listeAdi == "ServisRapor" ? (Form)new ServisRapor() : new ServisDurumGoster { teslimEdilecek = 1 });
+            Sec(liste, "teknikGrid", "contextMenuStrip3_Opening", kayit);
             Cevap(DialogResult.Yes);
             Cevap(f => { Alan<TextEdit>(f, "teslimAlan").Text = "AYŞE YILMAZ"; Tikla(f, "teslimKaydet"); });
             Cevap(DialogResult.Yes);
@@ -184,13 +188,16 @@ namespace MIRITRO.Tests
             Cevap(DialogResult.Yes);
             Cevap(DialogResult.OK);
             Cevap(DialogResult.No);
-            Menu(rapor, "servisTamamlaToolStripMenuItem");
+            Menu(liste, "servisTamamlaToolStripMenuItem");
             DataRow servis = Tablo("SELECT * FROM SERVIS_HAREKETLERI WHERE sr_id=@p0", kayit).Rows[0];
             Assert.Equal("AYŞE YILMAZ", servis["sr_teslim_alan"]);
             Assert.Equal("Kapalı", servis["sr_aktif"]);
             Assert.Equal(10, servis["sr_durum"]);
             Assert.Equal(250.0, Sorgu("SELECT c_bakiye FROM CARILER WHERE c_id=@p0", cari));
             Assert.Equal(servis["sr_cari_hareket"], Sorgu("SELECT ch_id FROM CARI_HAREKETLER WHERE ch_cari=@p0 AND ch_odeme_tipi=2", cari));
+            GridView grid = Alan<GridView>(liste, "teknikGrid");
+            Assert.DoesNotContain(kayit, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToInt32(grid.GetRowCellValue(i, "ID"))));
+            Assert.Equal((int.Parse(teslim) - 1).ToString(), Sayi(anasayfa, "durumTeslimEdilecek"));
         }
 
         [Fact]
