@@ -27,6 +27,12 @@ namespace MIRITRO
             this.stokAlis = new DevExpress.XtraEditors.CalcEdit();
             this.label6 = new System.Windows.Forms.Label();
             this.stokSatis = new DevExpress.XtraEditors.CalcEdit();
+            this.label7 = new System.Windows.Forms.Label();
+            this.stokAlt1 = new DevExpress.XtraEditors.LookUpEdit();
+            this.label8 = new System.Windows.Forms.Label();
+            this.stokAlt2 = new DevExpress.XtraEditors.LookUpEdit();
+            this.label9 = new System.Windows.Forms.Label();
+            this.stokAlt3 = new DevExpress.XtraEditors.LookUpEdit();
             this.stokKaydet = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.stokBarkod.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stokKodu.Properties)).BeginInit();
@@ -34,6 +40,9 @@ namespace MIRITRO
             ((System.ComponentModel.ISupportInitialize)(this.stokAdet.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stokAlis.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stokSatis.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt3.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -156,14 +165,83 @@ namespace MIRITRO
             this.stokSatis.Size = new System.Drawing.Size(288, 26);
             this.stokSatis.TabIndex = 5;
             // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.label7.Location = new System.Drawing.Point(12, 220);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(100, 17);
+            this.label7.TabIndex = 107;
+            this.label7.Text = "ALT KATEGORİ 1";
+            // 
+            // stokAlt1
+            // 
+            this.stokAlt1.Location = new System.Drawing.Point(160, 216);
+            this.stokAlt1.Name = "stokAlt1";
+            this.stokAlt1.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.stokAlt1.Properties.Appearance.Options.UseFont = true;
+            this.stokAlt1.Properties.DisplayMember = "ADI";
+            this.stokAlt1.Properties.ValueMember = "ID";
+            this.stokAlt1.Properties.NullText = "";
+            this.stokAlt1.Properties.AutoHeight = false;
+            this.stokAlt1.Size = new System.Drawing.Size(288, 26);
+            this.stokAlt1.TabIndex = 6;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.label8.Location = new System.Drawing.Point(12, 254);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(100, 17);
+            this.label8.TabIndex = 108;
+            this.label8.Text = "ALT KATEGORİ 2";
+            // 
+            // stokAlt2
+            // 
+            this.stokAlt2.Location = new System.Drawing.Point(160, 250);
+            this.stokAlt2.Name = "stokAlt2";
+            this.stokAlt2.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.stokAlt2.Properties.Appearance.Options.UseFont = true;
+            this.stokAlt2.Properties.DisplayMember = "ADI";
+            this.stokAlt2.Properties.ValueMember = "ID";
+            this.stokAlt2.Properties.NullText = "";
+            this.stokAlt2.Properties.AutoHeight = false;
+            this.stokAlt2.Size = new System.Drawing.Size(288, 26);
+            this.stokAlt2.TabIndex = 7;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.label9.Location = new System.Drawing.Point(12, 288);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(100, 17);
+            this.label9.TabIndex = 109;
+            this.label9.Text = "ALT KATEGORİ 3";
+            // 
+            // stokAlt3
+            // 
+            this.stokAlt3.Location = new System.Drawing.Point(160, 284);
+            this.stokAlt3.Name = "stokAlt3";
+            this.stokAlt3.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.stokAlt3.Properties.Appearance.Options.UseFont = true;
+            this.stokAlt3.Properties.DisplayMember = "ADI";
+            this.stokAlt3.Properties.ValueMember = "ID";
+            this.stokAlt3.Properties.NullText = "";
+            this.stokAlt3.Properties.AutoHeight = false;
+            this.stokAlt3.Size = new System.Drawing.Size(288, 26);
+            this.stokAlt3.TabIndex = 8;
+            // 
             // stokKaydet
             // 
             this.stokKaydet.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             this.stokKaydet.Appearance.Options.UseFont = true;
-            this.stokKaydet.Location = new System.Drawing.Point(12, 216);
+            this.stokKaydet.Location = new System.Drawing.Point(12, 318);
             this.stokKaydet.Name = "stokKaydet";
             this.stokKaydet.Size = new System.Drawing.Size(436, 40);
-            this.stokKaydet.TabIndex = 6;
+            this.stokKaydet.TabIndex = 9;
             this.stokKaydet.Text = "KAYDET";
             this.stokKaydet.Click += new System.EventHandler(this.stokKaydet_Click);
             // 
@@ -171,8 +249,14 @@ namespace MIRITRO
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(460, 268);
+            this.ClientSize = new System.Drawing.Size(460, 370);
             this.Controls.Add(this.stokKaydet);
+            this.Controls.Add(this.stokAlt3);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.stokAlt2);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.stokAlt1);
+            this.Controls.Add(this.label7);
             this.Controls.Add(this.stokSatis);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.stokAlis);
@@ -197,6 +281,9 @@ namespace MIRITRO
             ((System.ComponentModel.ISupportInitialize)(this.stokAdet.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stokAlis.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stokSatis.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stokAlt3.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -213,6 +300,12 @@ namespace MIRITRO
         private DevExpress.XtraEditors.CalcEdit stokAlis;
         private System.Windows.Forms.Label label6;
         private DevExpress.XtraEditors.CalcEdit stokSatis;
+        private System.Windows.Forms.Label label7;
+        private DevExpress.XtraEditors.LookUpEdit stokAlt1;
+        private System.Windows.Forms.Label label8;
+        private DevExpress.XtraEditors.LookUpEdit stokAlt2;
+        private System.Windows.Forms.Label label9;
+        private DevExpress.XtraEditors.LookUpEdit stokAlt3;
         private DevExpress.XtraEditors.SimpleButton stokKaydet;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms library used by this project: the editors (XtraForm,
-// TextEdit, SpinEdit, CalcEdit, MemoEdit, SimpleButton, LabelControl, CheckedComboBoxEdit,
-// LookUpEdit), built on plain Windows Forms controls.
+// TextEdit, SpinEdit, CalcEdit, MemoEdit, SimpleButton, CheckedComboBoxEdit, LookUpEdit), built
+// on plain Windows Forms controls.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -279,22 +279,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; private set; }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
         public BorderStyles ButtonStyle { get; set; }
-    }
-
-    public class LabelControl : Label
-    {
-        public LabelControl()
-        {
-            AutoSize = true;
-            Appearance = new AppearanceObject();
-            Appearance.Changed += (s, e) =>
-            {
-                if (Appearance.Font != null) Font = Appearance.Font;
-                if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
-            };
-        }
-
-        public AppearanceObject Appearance { get; private set; }
     }
 
     /// <summary>The check list in CheckedComboBoxEdit's drop-down.</summary>

@@ -16,6 +16,7 @@ static class TSql
     {
         (new Regex(@"\[dbo\]\.|\bdbo\.", Options), ""),
         (new Regex(@"\bSET\s+LANGUAGE\s+\w+\s*;?", Options), ""),
+        (new Regex(@"\bSET\s+IDENTITY_INSERT\s+\w+\s+(?:ON|OFF)\s*;?", Options), ""),
         (new Regex(@"(?<=\b\d+)(?=(?:ORDER|GROUP|AND|OR|UNION)\b)", Options), " "),
         (new Regex(@"\bGETDATE\s*\(\s*\)", Options), "(datetime('now','localtime'))"),
         (new Regex(@";?\s*\bSELECT\s+SCOPE_IDENTITY\s*\(\s*\)", Options), "; SELECT last_insert_rowid()"),

@@ -119,7 +119,17 @@ namespace MIRITRO.Tests
         [InlineData(1006, 2, 1, "StokDetay")]
         public void DetayGirisiKategoriyeGoreFormAcarVeSaklar(int alt1, int alt2, int alt3, string beklenen)
         {
-            int stok = Ekle("INSERT INTO STOK (st_barkod, st_adi, st_alt_1, st_alt_2, st_alt_3) VALUES ('DTY', 'DETAYLI', @p0, @p1, @p2)", alt1, alt2, alt3);
+            int[] kategoriler = { alt1, alt2, alt3 };
+            StokKayit kart = Goster(new StokKayit { gelenBarkod = "DTY" });
+            Alan<TextEdit>(kart, "stokAdi").Text = "DETAYLI";
+            for (int i = 0; i < 3; i++)
+                Alan<LookUpEdit>(kart, "stokAlt" + (i + 1)).EditValue = kategoriler[i];
+            Cevap(DialogResult.OK);
+            Tikla(kart, "stokKaydet");
+            int stok = Convert.ToInt32(Sorgu("SELECT MAX(st_id) FROM STOK"));
+            StokKayit duzenle = Goster(new StokKayit { stokId = stok });
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(kategoriler[i], Convert.ToInt32(Alan<LookUpEdit>(duzenle, "stokAlt" + (i + 1)).EditValue));
             StokTablo tablo = Goster(new StokTablo());
             Sec(tablo, "stokGrid", "contextMenuStrip2_Opening", stok);
             string alan = beklenen == "StokDetayPC" ? "pcIslemci" : "stokDetayMetni";
@@ -173,6 +183,7 @@ namespace MIRITRO.Tests
         [InlineData("TeklifAciklama", "TEKLIF_HAREKETLERI", "th_aciklama", "th_ok")]
         public void AciklamaYalnizcaOnaysizSatirlaraYazilir(string formAdi, string tablo, string aciklama, string onay)
         {
+            Sorgu("INSERT INTO " + tablo + " (" + onay + ") VALUES (0), (1)");
             Form form = Goster(formAdi == "FaturaAciklama" ? (Form)new FaturaAciklama() : new TeklifAciklama());
             Alan<TextBox>(form, "proAciklama").Text = "TESLİMAT CUMA";
             Cevap(DialogResult.OK);
