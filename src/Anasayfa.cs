@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MIRITRO
@@ -39,8 +40,11 @@ namespace MIRITRO
         /// </summary>
         public static void ServisleriYenile()
         {
-            (Application.OpenForms["ServisRapor"] as ServisRapor)?.ServisDoldur();
-            (Application.OpenForms["ServisDurumGoster"] as ServisDurumGoster)?.Yenile();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                (form as ServisRapor)?.ServisDoldur();
+                (form as ServisDurumGoster)?.Yenile();
+            }
             (Application.OpenForms["Anasayfa"] as Anasayfa)?.DurumlariGoster();
         }
 

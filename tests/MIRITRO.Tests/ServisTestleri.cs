@@ -179,6 +179,7 @@ namespace MIRITRO.Tests
             int cari = CariEkle("ÖDEYEN CARİ");
             Anasayfa anasayfa = Goster(new Anasayfa());
             string teslim = Sayi(anasayfa, "durumTeslimEdilecek");
+            Goster(new ServisDurumGoster { onayVerilen = 1 });
             Form liste = Goster(listeAdi == "ServisRapor" ? (Form)new ServisRapor() : new ServisDurumGoster { teslimEdilecek = 1 });
             Sec(liste, "teknikGrid", "contextMenuStrip3_Opening", kayit);
             Cevap(DialogResult.Yes);
