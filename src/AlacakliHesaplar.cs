@@ -147,10 +147,11 @@ namespace MIRITRO
 
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
+            cariGridRow = 0;
             if (cariGrid.RowCount != 0)
             {
-                // Group rows have negative handles, so only data rows (handle 0 or above) update
-                // cariGridRow; otherwise the last chosen ID remains and the menu actions use it.
+                // Group rows have negative handles, so only data rows (handle 0 or above) set
+                // cariGridRow; otherwise it stays zero and the menu actions do nothing.
                 int selectedRowHandles = cariGrid.FocusedRowHandle;
                 if (selectedRowHandles == 0 || selectedRowHandles >0)
                     cariGridRow = Convert.ToInt32(cariGrid.GetRowCellValue(selectedRowHandles, "ID").ToString());

@@ -69,6 +69,7 @@ namespace MIRITRO
                     sql.CommScalar("DELETE FROM CARI_HAREKETLER WHERE ch_cari=" + cariGridRow + "" + "");
                     sql.CommScalar("DELETE FROM SERVIS_HAREKETLERI WHERE sr_musteri=" + cariGridRow + "" + "");
                     CariDoldur();
+                    musteriSayisi.Text = sql.CommScalar("SELECT COUNT(*) FROM CARILER WHERE c_unvan!='PEŞİN CARİ'").ToString();
                 }
             }
         }
@@ -249,11 +250,12 @@ namespace MIRITRO
 
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
+            cariGridRow = 0;
             if (cariGrid.RowCount != 0)
             {
                 int rowHandle = cariGrid.FocusedRowHandle;
                 // Only a real data row handle (zero or above) is read; negative handles such as
-                // the auto filter row or group rows leave the previous id in place.
+                // the auto filter row or group rows, or an empty grid, leave the id at zero.
                 if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(((Object)cariGrid.GetRowCellValue(rowHandle, "ID")).ToString()); }
             }
         }
@@ -304,6 +306,7 @@ namespace MIRITRO
         /// </summary>
         private void cariGrid_DoubleClick(object sender, EventArgs e)
         {
+            cariGridRow = 0;
             if (cariGrid.RowCount != 0)
             {
                 int rowHandle = cariGrid.FocusedRowHandle;
@@ -328,6 +331,7 @@ namespace MIRITRO
         {
             if (e.Control && e.KeyCode == Keys.F1)
             {
+                cariGridRow = 0;
                 if (cariGrid.RowCount != 0)
                 {
                     int rowHandle = cariGrid.FocusedRowHandle;
@@ -351,6 +355,7 @@ namespace MIRITRO
 
             if (e.Control && e.KeyCode == Keys.F2)
             {
+                cariGridRow = 0;
                 if (cariGrid.RowCount != 0)
                 {
                     int rowHandle = cariGrid.FocusedRowHandle;

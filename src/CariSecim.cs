@@ -149,7 +149,7 @@ namespace MIRITRO
 
                     // Both strings are parsed in the current culture, the same one they were
                     // written in.
-                    yenibakiye = ((float.Parse(satisToplam) + float.Parse(bakiye)).ToString());
+                    yenibakiye = ((double.Parse(satisToplam) + double.Parse(bakiye)).ToString());
 
                     sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST("+ yenibakiye .ToString().Replace(',', '.')+ " AS FLOAT) WHERE c_id=" + rowId + "");
 
@@ -227,7 +227,7 @@ namespace MIRITRO
         /// </summary>
         private void gridView1_RowClick(object sender, RowClickEventArgs e)
         {
-            if (gridView1.RowCount != 0)
+            if (gridView1.RowCount != 0 && gridView1.FocusedRowHandle >= 0)
             {
                 int myRowHandle = gridView1.FocusedRowHandle;
                 rowId = Convert.ToInt32(gridView1.GetRowCellValue(myRowHandle, "ID").ToString());
@@ -267,7 +267,7 @@ namespace MIRITRO
                     // HİZMETİ, ".
                     int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.ToString().Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
 
-                    yenibakiye = ((float.Parse(servisToplam) + float.Parse(bakiye)).ToString());
+                    yenibakiye = ((double.Parse(servisToplam) + double.Parse(bakiye)).ToString());
 
                     sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.ToString().Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
 
@@ -316,7 +316,7 @@ namespace MIRITRO
 
                     int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.ToString().Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
 
-                    yenibakiye = ((float.Parse(servisToplam) + float.Parse(bakiye)).ToString());
+                    yenibakiye = ((double.Parse(servisToplam) + double.Parse(bakiye)).ToString());
 
                     sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.ToString().Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
 

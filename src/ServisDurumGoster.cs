@@ -323,21 +323,27 @@ namespace MIRITRO
 
         private void barkodYazdırToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (teknikGrid.RowCount != 0)
+            if (teknikGrid.RowCount != 0 && teknikGrid.FocusedRowHandle >= 0)
             {
                 int row = teknikGrid.FocusedRowHandle;
                 // The ID is read from the focused row at click time, not taken from the last
-                // context-menu selection.
+                // context-menu selection. A focused filter row has no ID and skips the print.
                 teknikGridRow = Convert.ToInt32(teknikGrid.GetRowCellValue(row, "ID").ToString());
-                // sr_etiket is set to 1 only while the label prints, then reset to 0. If loading
-                // or printing throws, the flag stays at 1 for this job.
+                // sr_etiket is set to 1 only while the label prints, then reset to 0, also when
+                // loading or printing throws.
                 sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=1 WHERE sr_id=" + teknikGridRow + "  ");
-                using (Report rapor = new Report())
+                try
                 {
-                    rapor.Load("report\\servisEtiket.frx");
-                    rapor.Print();
+                    using (Report rapor = new Report())
+                    {
+                        rapor.Load("report\\servisEtiket.frx");
+                        rapor.Print();
+                    }
                 }
-                sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=0 WHERE sr_id=" + teknikGridRow + " ");
+                finally
+                {
+                    sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=0 WHERE sr_id=" + teknikGridRow + " ");
+                }
             }
         }
 
@@ -349,7 +355,7 @@ namespace MIRITRO
         private void servisTamamlaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // teknikGridRow is zero until a row is chosen through the context menu or a double
-            // click. After that it keeps the last chosen job until another row replaces it.
+            // click. After that it keeps the last chosen job until the menu opens again.
             if (teknikGridRow != 0)
             {
                 DialogResult dialogResult = MessageBox.Show("SERVİS İŞLEMİNİ TAMAMLADINIZ MI?", "SERVİS İŞLEMİ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -431,11 +437,12 @@ namespace MIRITRO
 
         private void contextMenuStrip3_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            teknikGridRow = 0;
             if (teknikGrid.RowCount != 0)
             {
                 int row = teknikGrid.FocusedRowHandle;
                 // Negative handles belong to non-data rows such as the auto filter row, so they
-                // are skipped. In that case teknikGridRow keeps the job chosen earlier.
+                // are skipped. In that case teknikGridRow stays zero and no job is chosen.
                 if (row == 0 || row > 0)
                     teknikGridRow = Convert.ToInt32(teknikGrid.GetRowCellValue(row, "ID").ToString());
             } 
@@ -518,8 +525,9 @@ namespace MIRITRO
 
         private void teknikGrid_DoubleClick(object sender, EventArgs e)
         {
-            // A double click reads the focused row itself. If the row handle is negative, the job
-            // chosen earlier is opened.
+            // A double click reads the focused row itself. If the row handle is negative, nothing
+            // opens.
+            teknikGridRow = 0;
             int row = teknikGrid.FocusedRowHandle;
 
             if (row == 0 || row > 0)

@@ -49,27 +49,30 @@ namespace MIRITRO
         #region Servis Kayıt Listesi Sağ Tık Fonksiyonlar
         private void barkodYazdırToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (teknikGrid.RowCount != 0)
+            if (teknikGrid.RowCount != 0 && teknikGrid.FocusedRowHandle >= 0)
             {
                 int row1 = teknikGrid.FocusedRowHandle;
                 // This reads the focused row directly and does not rely on the value cached when
-                // the menu opened. An empty grid skips the whole print.
+                // the menu opened. An empty grid or a focused filter row skips the whole print.
                 teknikGridRow = Convert.ToInt32(teknikGrid.GetRowCellValue(row1, "ID").ToString());
 
                 sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=1 WHERE sr_id=" + teknikGridRow + "  ");
 
                 // sr_etiket is set to 1 only around the print, so the label template can pick out
-                // this record by that flag; it is cleared again afterwards so that a later label
-                // print does not include this record too.
-                using (FastReport.Report report = new FastReport.Report())
-                {  
-                    report.Load("report\\servisEtiket.frx");
-                    report.Print();                        
+                // this record by that flag; it is cleared again afterwards, also when loading or
+                // printing throws, so that a later label print does not include this record too.
+                try
+                {
+                    using (FastReport.Report report = new FastReport.Report())
+                    {  
+                        report.Load("report\\servisEtiket.frx");
+                        report.Print();                        
+                    }
                 }
-            
-                // If Print throws, this line is never reached and sr_etiket stays 1 for this
-                // record.
-                sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=0 WHERE sr_id=" + teknikGridRow + " ");
+                finally
+                {
+                    sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_etiket=0 WHERE sr_id=" + teknikGridRow + " ");
+                }
             }
         }
 
@@ -251,8 +254,9 @@ namespace MIRITRO
         private void contextMenuStrip3_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // The record id is captured when the context menu opens, so every menu action works on
-            // the row that was focused at that moment. teknikGridRow keeps its old value when the
-            // grid is empty or no data row is focused.
+            // the row that was focused at that moment. teknikGridRow is zero when the grid is
+            // empty or no data row is focused.
+            teknikGridRow = 0;
             if (teknikGrid.RowCount!=0)
             {
                 int row = teknikGrid.FocusedRowHandle;
@@ -278,10 +282,11 @@ namespace MIRITRO
 
         /// <summary>
         /// A double click refreshes the cached id from the focused row before opening the edit
-        /// form. On a filter row the previous id is reused.
+        /// form. On a filter row the id is zero and nothing opens.
         /// </summary>
         private void teknikGrid_DoubleClick(object sender, EventArgs e)
         {
+            teknikGridRow = 0;
             int row = teknikGrid.FocusedRowHandle;
             if (row == 0 || row > 0)
                 teknikGridRow = Convert.ToInt32(teknikGrid.GetRowCellValue(row, "ID").ToString());

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -45,6 +46,8 @@ namespace MIRITRO
                    }
                 else
                 {
+                    stokAdi.Text = "";
+                    stokMevcut.Text = "";
                     DialogResult dr = MessageBox.Show("ÜRÜN KAYITLI DEĞİL! KAYDETMEK İSTER MİSİNİZ?", "BİLGİLENDİRME",
                                       MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dr == DialogResult.Yes)
@@ -82,10 +85,19 @@ namespace MIRITRO
             stokAraBarkod.Focus();
         }
 
+        /// <summary>
+        /// True when the barcode from the last search has a STOK row; none before any search.
+        /// </summary>
+        bool StokKayitli()
+        {
+            return Convert.ToInt32(sql.CommScalar("SELECT COUNT(*) FROM STOK WHERE st_barkod=@barkod", new SqlParameter("@barkod", (object)barkodAra ?? DBNull.Value))) != 0;
+        }
+
         private void stokKaydet_Click(object sender, EventArgs e)
         {
-            // A zero quantity records nothing and leaves the form open.
-            if (stokGelen.Value != 0)
+            // A zero quantity, or a barcode with no STOK row, records nothing and leaves the form
+            // open.
+            if (stokGelen.Value != 0 && StokKayitli())
             {
                 // The movement is logged first, then stock is raised. Example: st_adet 12 and 5
                 // received gives 17.
@@ -101,7 +113,7 @@ namespace MIRITRO
 
         private void stokHizliKayit_Click(object sender, EventArgs e)
         {
-            if (stokGelen.Value != 0)
+            if (stokGelen.Value != 0 && StokKayitli())
             {
                 sql.CommScalar("INSERT INTO [dbo].[STOK_HAREKETLERI]([sth_tarih],[sth_stok_barkod],[sth_adet]) VALUES(GETDATE(),'" + SqlMetni(barkodAra) + "'," + stokGelen.Value + ")");
                 int stok = Convert.ToInt32(sql.CommScalar("SELECT st_adet FROM STOK WHERE st_barkod='" + SqlMetni(barkodAra) + "'"));

@@ -69,7 +69,7 @@ namespace MIRITRO
         private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             string cinsi = null;
-            if (gridView1.RowCount != 0)
+            if (gridView1.RowCount != 0 && gridView1.FocusedRowHandle >= 0)
             {
                 string fiyat;
                 int satirsayisi = gridView1.FocusedRowHandle;
@@ -116,9 +116,9 @@ namespace MIRITRO
                     {
                         // Adds the item's price to the fee already on the service record, so
                         // picking two items at 100 and 50 gives 150. Both values are parsed as
-                        // float with the current culture, so they must be in that culture's number
+                        // double with the current culture, so they must be in that culture's number
                         // format.
-                        mvr.servisUcret.EditValue = float.Parse(mvr.servisUcret.EditValue.ToString()) + float.Parse(fiyat);
+                        mvr.servisUcret.EditValue = double.Parse(mvr.servisUcret.EditValue.ToString()) + double.Parse(fiyat);
                     }
                     else
                     {

@@ -196,14 +196,15 @@ namespace MIRITRO
         private void contextMenuStrip2_Opening(object sender, CancelEventArgs e)
         {
             // stokGridRow changes only when this menu opens, so every menu action works on the row
-            // that was focused at that moment, or on zero if the menu has never opened over a row.
+            // that was focused at that moment, or on zero if no data row was focused.
+            stokGridRow = 0;
             if (stokGrid.RowCount != 0)
             {
 
                 int secilen_alan = stokGrid.FocusedRowHandle;
 
                 // A negative handle means a group or filter row, which has no ID, so stokGridRow
-                // keeps its last value in that case.
+                // stays zero in that case.
                 if (secilen_alan == 0 || secilen_alan > 0)
                     stokGridRow = Convert.ToInt32(stokGrid.GetRowCellValue(secilen_alan, "ID").ToString());
             }
@@ -214,12 +215,18 @@ namespace MIRITRO
             using (FastReport.Report rapor = new FastReport.Report())
             {
                 // The label report is expected to print the rows flagged with st_etiket=1. After
-                // the preview closes, the flag is cleared on every stock row, not only on this
-                // one.
+                // the preview closes, or if it fails, the flag is cleared on every stock row, not
+                // only on this one.
                 sql.CommScalar("UPDATE STOK SET st_etiket=1 WHERE st_id=" + stokGridRow);
-                rapor.Load("report\\etiket.frx");
-                rapor.Show();
-                sql.CommScalar("UPDATE STOK SET st_etiket=0");
+                try
+                {
+                    rapor.Load("report\\etiket.frx");
+                    rapor.Show();
+                }
+                finally
+                {
+                    sql.CommScalar("UPDATE STOK SET st_etiket=0");
+                }
             }
         }
 

@@ -71,6 +71,9 @@ namespace DevExpress.XtraGrid
     /// </summary>
     public class GridControl : Control, ISupportInitialize
     {
+        /// <summary>The handle of the auto filter row, which holds no data.</summary>
+        public const int AutoFilterRowHandle = -999997;
+
         internal readonly RowsGrid Grid;
         readonly Panel filterRow, footer;
         readonly Dictionary<GridColumn, TextBox> filterBoxes = new Dictionary<GridColumn, TextBox>();

@@ -33,6 +33,20 @@ namespace MIRITRO.Tests
             Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM SERVIS_HAREKETLERI WHERE sr_musteri=@p0", cari));
         }
 
+        [Theory]
+        [InlineData(typeof(CariHesapTablo))]
+        [InlineData(typeof(AlacakliHesaplar))]
+        public void SatirKalmayanListedeSilOncekiHesabaDokunmaz(Type tur)
+        {
+            int cari = CariEkle("ÖNCE SEÇİLEN", -5);
+            Form form = Goster((Form)Activator.CreateInstance(tur));
+            Sec(form, "cariGrid", "contextMenuStrip1_Opening", cari);
+            Alan<Control>(form, "cariGridControl").Controls.Find("filter_ÜNVAN", true)[0].Text = "BÖYLE BİR HESAP YOK";
+            Cagir(form, "contextMenuStrip1_Opening", null, new System.ComponentModel.CancelEventArgs());
+            Alan<ToolStripMenuItem>(form, "silToolStripMenuItem").PerformClick();
+            Assert.Equal(1, Sorgu("SELECT COUNT(*) FROM CARILER WHERE c_id=@p0", cari));
+        }
+
         [Fact]
         public void CtrlF1BakiyeyiSifirlar()
         {

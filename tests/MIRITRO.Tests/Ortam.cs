@@ -87,6 +87,12 @@ namespace MIRITRO.Tests
                     cevaplananlar.Add(modal);
                     cevaplar.Dequeue()(modal);
                 }
+                else if (modal != null)
+                {
+                    cevaplananlar.Add(modal);
+                    hata = hata ?? new InvalidOperationException("Beklenmeyen pencere: " + modal.Text);
+                    modal.DialogResult = DialogResult.Cancel;
+                }
             };
             zamanlayici.Start();
         }

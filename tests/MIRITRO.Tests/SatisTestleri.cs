@@ -117,10 +117,12 @@ namespace MIRITRO.Tests
             Assert.Null(acilan);
         }
 
-        [Fact]
-        public void ServisAktarimiBakiyeyiKalanKadarArtirirVeKaydiKapatir()
+        [Theory]
+        [InlineData(10.0)]
+        [InlineData(1234567.89)]
+        public void ServisAktarimiBakiyeyiKalanKadarArtirirVeKaydiKapatir(double bakiye)
         {
-            cari = Ekle("INSERT INTO CARILER (c_unvan, c_bakiye) VALUES ('SERVİS CARİSİ', 10)");
+            cari = Ekle("INSERT INTO CARILER (c_unvan, c_bakiye) VALUES ('SERVİS CARİSİ', @p0)", bakiye);
             int kayit = Ekle("INSERT INTO SERVIS_HAREKETLERI (sr_tarih, sr_musteri, sr_durum, sr_aktif, sr_ucret, sr_alinan, sr_indirim, sr_malzeme) VALUES (GETDATE(), @p0, 3, 'Açık', 500, 200, 50, 'EKRAN')", cari);
             ServisDurumGoster liste = Goster(new ServisDurumGoster { onayVerilen = 1 });
             Sec(liste, "teknikGrid", "contextMenuStrip3_Opening", kayit);
@@ -129,7 +131,7 @@ namespace MIRITRO.Tests
             Cevap(DialogResult.OK);
             Cevap(DialogResult.No);
             Alan<ToolStripMenuItem>(liste, "hesabıCariyeAktarToolStripMenuItem").PerformClick();
-            Assert.Equal(260.0, Sorgu("SELECT c_bakiye FROM CARILER WHERE c_id=@p0", cari));
+            Assert.Equal(bakiye + 250, Convert.ToDouble(Sorgu("SELECT c_bakiye FROM CARILER WHERE c_id=@p0", cari)), 2);
             System.Data.DataRow servis = Tablo("SELECT sr_aktif, sr_durum, sr_cari_hareket FROM SERVIS_HAREKETLERI WHERE sr_id=@p0", kayit).Rows[0];
             Assert.Equal("Kapalı", servis["sr_aktif"]);
             Assert.Equal(10, servis["sr_durum"]);

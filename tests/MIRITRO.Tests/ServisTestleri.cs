@@ -201,6 +201,18 @@ namespace MIRITRO.Tests
             Assert.Equal((int.Parse(teslim) - 1).ToString(), Sayi(anasayfa, "durumTeslimEdilecek"));
         }
 
+        [Theory]
+        [InlineData("ServisRapor")]
+        [InlineData("ServisDurumGoster")]
+        public void FiltreSatirindaEtiketYazdirHicbirSeyYapmaz(string listeAdi)
+        {
+            ServisEkle(CariEkle("ETİKET MÜŞTERİSİ"), 2);
+            Form liste = Goster(listeAdi == "ServisRapor" ? (Form)new ServisRapor() : new ServisDurumGoster { onayBekleyen = 1 });
+            Alan<GridView>(liste, "teknikGrid").FocusedRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
+            Menu(liste, "barkodYazdırToolStripMenuItem");
+            Assert.Equal(0, Sorgu("SELECT COUNT(*) FROM SERVIS_HAREKETLERI WHERE sr_etiket=1"));
+        }
+
         [Fact]
         public void ServisRaporuYalnizcaSecilenKaydiGosterirVeIsaretiKaldirir()
         {

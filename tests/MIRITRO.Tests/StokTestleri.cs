@@ -53,6 +53,25 @@ namespace MIRITRO.Tests
             Assert.True(giris.Visible);
         }
 
+        [Theory]
+        [InlineData("stokKaydet", "YOK-BARKOD")]
+        [InlineData("stokHizliKayit", null)]
+        public void KayitsizBarkodaGirisYazilmaz(string dugme, string barkod)
+        {
+            int hareketler = Convert.ToInt32(Sorgu("SELECT COUNT(*) FROM STOK_HAREKETLERI"));
+            StokGiris giris = Goster(new StokGiris());
+            if (barkod != null)
+            {
+                Alan<TextEdit>(giris, "stokAraBarkod").Text = barkod;
+                Cevap(DialogResult.No);
+                Tikla(giris, "stokAra");
+            }
+            Alan<SpinEdit>(giris, "stokGelen").Value = 5;
+            Tikla(giris, dugme);
+            Assert.Equal(hareketler, Sorgu("SELECT COUNT(*) FROM STOK_HAREKETLERI"));
+            Assert.True(giris.Visible);
+        }
+
         [Fact]
         public void BilinmeyenBarkodStokKaydiniAcar()
         {
@@ -100,6 +119,18 @@ namespace MIRITRO.Tests
             Assert.Equal("SEÇİLEN " + hedef, Alan<TextEdit>(form, "fCinsi").Text);
             Assert.Equal(42.5, Convert.ToDouble(Alan<CalcEdit>(form, "fBirimFiyat").EditValue));
             Assert.Equal(1, Alan<SpinEdit>(form, "fMiktar").Value);
+        }
+
+        [Fact]
+        public void StokSecimFiltreSatirindaFormuDoldurmaz()
+        {
+            StokEkle("SEC-FİLTRE", "FİLTRE SATIRI", 3);
+            FisKes fis = Goster(new FisKes());
+            StokSecim secim = Goster(new StokSecim { fis = 1 });
+            Alan<DevExpress.XtraGrid.Views.Grid.GridView>(secim, "gridView1").FocusedRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
+            Cagir(secim, "gridView1_RowClick", null, null);
+            Assert.Equal("", Alan<TextEdit>(fis, "fCinsi").Text);
+            Assert.True(secim.Visible);
         }
 
         [Fact]
