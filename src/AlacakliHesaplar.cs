@@ -53,11 +53,10 @@ namespace MIRITRO
                 {
                     // Deletes the account row, then its account movements, then its service
                     // records, as three separate statements; if a later one fails, the earlier
-                    // deletes stay in effect. The trailing ?? "" never applies, since string
-                    // concatenation never yields null.
-                    sql.CommScalar("DELETE FROM CARILER WHERE c_id=" + cariGridRow + "" + "" ?? "");
-                    sql.CommScalar("DELETE FROM CARI_HAREKETLER WHERE ch_cari=" + cariGridRow + "" + "" ?? "");
-                    sql.CommScalar("DELETE FROM SERVIS_HAREKETLERI WHERE sr_musteri=" + cariGridRow + "" + "" ?? "");
+                    // deletes stay in effect.
+                    sql.CommScalar("DELETE FROM CARILER WHERE c_id=" + cariGridRow + "" + "");
+                    sql.CommScalar("DELETE FROM CARI_HAREKETLER WHERE ch_cari=" + cariGridRow + "" + "");
+                    sql.CommScalar("DELETE FROM SERVIS_HAREKETLERI WHERE sr_musteri=" + cariGridRow + "" + "");
 
 
                     CariDoldur();

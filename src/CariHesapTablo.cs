@@ -134,22 +134,22 @@ namespace MIRITRO
                 var column = cariGrid.Columns[j];
                 // The column's CLR type name decides below whether it gets number formatting and a
                 // footer sum.
-                string columnName = (((DevExpress.XtraGrid.Columns.GridColumn)(column)).ColumnType.ToString());
+                string columnName = column.ColumnType.ToString();
                 {
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsColumn.AllowEdit = false;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    column.OptionsColumn.AllowEdit = false;
+                    column.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+                    column.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
                 }
 
                 // Only Double or Decimal columns, such as BAKİYE, get n2 formatting and a footer
                 // sum, so a balance of 1234.5 shows as 1,234.50.
                 if (columnName == "System.Double" || columnName == "System.Decimal")
                 {
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).DisplayFormat.FormatString = "n2";
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.DisplayFormat = "{0:N2}";
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.Tag = 1;
+                    column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                    column.DisplayFormat.FormatString = "n2";
+                    column.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    column.SummaryItem.DisplayFormat = "{0:N2}";
+                    column.SummaryItem.Tag = 1;
 
                 }
 
@@ -199,20 +199,20 @@ namespace MIRITRO
             for (int j = 0; j < cariGrid.Columns.Count; j++)
             {
                 var column = cariGrid.Columns[j];
-                string columnName = (((DevExpress.XtraGrid.Columns.GridColumn)(column)).ColumnType.ToString());
+                string columnName = column.ColumnType.ToString();
                 {
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsColumn.AllowEdit = false;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+                    column.OptionsColumn.AllowEdit = false;
+                    column.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+                    column.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
                 }
 
                 if (columnName == "System.Double" || columnName == "System.Decimal")
                 {
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).DisplayFormat.FormatString = "n2";
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.DisplayFormat = "{0:N2}";
-                    ((DevExpress.XtraGrid.Columns.GridColumn)(column)).SummaryItem.Tag = 1;
+                    column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                    column.DisplayFormat.FormatString = "n2";
+                    column.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                    column.SummaryItem.DisplayFormat = "{0:N2}";
+                    column.SummaryItem.Tag = 1;
 
                 }
 
@@ -256,7 +256,7 @@ namespace MIRITRO
                 int rowHandle = cariGrid.FocusedRowHandle;
                 // Only a real data row handle (zero or above) is read; negative handles such as
                 // the auto filter row or group rows, or an empty grid, leave the id at zero.
-                if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(((Object)cariGrid.GetRowCellValue(rowHandle, "ID")).ToString()); }
+                if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(cariGrid.GetRowCellValue(rowHandle, "ID").ToString()); }
             }
         }
 
@@ -310,7 +310,7 @@ namespace MIRITRO
             if (cariGrid.RowCount != 0)
             {
                 int rowHandle = cariGrid.FocusedRowHandle;
-                if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(((Object)cariGrid.GetRowCellValue(rowHandle, "ID")).ToString()); }
+                if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(cariGrid.GetRowCellValue(rowHandle, "ID").ToString()); }
             }
 
             if (cariGridRow != 0)
@@ -335,7 +335,7 @@ namespace MIRITRO
                 if (cariGrid.RowCount != 0)
                 {
                     int rowHandle = cariGrid.FocusedRowHandle;
-                    if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(((Object)cariGrid.GetRowCellValue(rowHandle, "ID")).ToString()); }
+                    if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(cariGrid.GetRowCellValue(rowHandle, "ID").ToString()); }
                 }
 
                 if (cariGridRow != 0)
@@ -359,7 +359,7 @@ namespace MIRITRO
                 if (cariGrid.RowCount != 0)
                 {
                     int rowHandle = cariGrid.FocusedRowHandle;
-                    if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(((Object)cariGrid.GetRowCellValue(rowHandle, "ID")).ToString()); }
+                    if (rowHandle == 0 || rowHandle > 0) { cariGridRow = Convert.ToInt32(cariGrid.GetRowCellValue(rowHandle, "ID").ToString()); }
                 }
 
                 if (cariGridRow != 0)

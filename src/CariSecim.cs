@@ -84,7 +84,6 @@ namespace MIRITRO
 
             for (int i = 0; i < gridView1.Columns.Count; i++)
             {
-                string sutunTip = gridView1.Columns[i].ColumnType.ToString();
                 // Cells stay uneditable even though the view is not read-only, so a click only
                 // selects the row.
                 gridView1.Columns[i].OptionsColumn.AllowEdit = false;
@@ -145,13 +144,13 @@ namespace MIRITRO
                     // Payment type 1 marks a sale, while service postings use 2. The comma is
                     // swapped for a dot so a culture-formatted "49,5" reaches SQL as 49.5.
                     // SCOPE_IDENTITY returns the new movement id.
-                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",1,CAST("+ satisToplam.ToString().Replace(',', '.') + " AS FLOAT),'SATIŞ') SELECT SCOPE_IDENTITY()"));
+                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",1,CAST("+ satisToplam.Replace(',', '.') + " AS FLOAT),'SATIŞ') SELECT SCOPE_IDENTITY()"));
 
                     // Both strings are parsed in the current culture, the same one they were
                     // written in.
                     yenibakiye = ((double.Parse(satisToplam) + double.Parse(bakiye)).ToString());
 
-                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST("+ yenibakiye .ToString().Replace(',', '.')+ " AS FLOAT) WHERE c_id=" + rowId + "");
+                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST("+ yenibakiye.Replace(',', '.')+ " AS FLOAT) WHERE c_id=" + rowId + "");
 
                     // sts_cari receives the movement id, not the account id. This is what lets the
                     // receipt step find this sale's lines again.
@@ -265,11 +264,11 @@ namespace MIRITRO
 
                     // A null satilanMalzemeler leaves the description ending in "TEKNİK SERVİS
                     // HİZMETİ, ".
-                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.ToString().Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
+                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
 
                     yenibakiye = ((double.Parse(servisToplam) + double.Parse(bakiye)).ToString());
 
-                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.ToString().Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
+                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
 
                     sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_aktif='Kapalı',sr_teslim=GETDATE(),sr_durum=10,sr_cari_hareket=" + cariHareket + " WHERE sr_id=" + servisRapor + "");
 
@@ -314,11 +313,11 @@ namespace MIRITRO
 
                     string servisToplam = sql.CommScalar("SELECT sr_ucret-sr_alinan-sr_indirim FROM SERVIS_HAREKETLERI WHERE sr_id=" + servisDurum + "").ToString();
 
-                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.ToString().Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
+                    int cariHareket = Convert.ToInt32(sql.CommScalar("INSERT INTO [dbo].[CARI_HAREKETLER]([ch_tarih],[ch_cari],[ch_odeme_tipi],[ch_ucret],[ch_aciklama]) VALUES(GETDATE()," + rowId + ",2,CAST(" + servisToplam.Replace(',', '.') + " AS FLOAT),'TEKNİK SERVİS HİZMETİ, " + (satilanMalzemeler ?? "").Replace("'", "''") + "') SELECT SCOPE_IDENTITY()"));
 
                     yenibakiye = ((double.Parse(servisToplam) + double.Parse(bakiye)).ToString());
 
-                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.ToString().Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
+                    sql.CommScalar("UPDATE CARILER SET c_bakiye=CAST(" + yenibakiye.Replace(',', '.') + " AS FLOAT) WHERE c_id=" + rowId + "");
 
                     sql.CommScalar("UPDATE SERVIS_HAREKETLERI SET sr_aktif='Kapalı',sr_teslim=GETDATE(),sr_durum=10,sr_cari_hareket=" + cariHareket + " WHERE sr_id=" + servisDurum + "");
 

@@ -53,7 +53,6 @@ namespace MIRITRO
             gridView1.Appearance.HeaderPanel.FontSizeDelta = 6;
             for (int i = 0; i < gridView1.Columns.Count; i++)
             {
-                string tip = gridView1.Columns[i].ColumnType.ToString();
                 gridView1.Columns[i].OptionsColumn.AllowEdit = false;
                 gridView1.Columns[i].OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
                 gridView1.Columns[i].OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
