@@ -148,7 +148,7 @@ namespace MIRITRO
             this.Name = "AlacakliHesaplar";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ALACAKLI HESAPLAR";
-            this.Load += new System.EventHandler(this.CariHesapTablo_Load);
+            this.Load += new System.EventHandler(this.AlacakliHesaplar_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cariGridControl)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cariGrid)).EndInit();

@@ -18,7 +18,7 @@ namespace MIRITRO
             InitializeComponent();
         }
 
-        private void CariHesapTablo_Load(object sender, EventArgs e)
+        private void AlacakliHesaplar_Load(object sender, EventArgs e)
         {
             SqlConnecitonClass.Baglan();
             // Machine name plus adapter address, joined with no separator.

@@ -67,7 +67,7 @@ namespace MIRITRO
             this.Name = "CihazEkle";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CİHAZ EKLE";
-            this.Load += new System.EventHandler(this.KategoriEkle_Load);
+            this.Load += new System.EventHandler(this.CihazEkle_Load);
             ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -30,7 +30,7 @@ namespace MIRITRO
             }
         }
 
-        private void KategoriEkle_Load(object sender, EventArgs e)
+        private void CihazEkle_Load(object sender, EventArgs e)
         {
             SqlConnecitonClass.Baglan();
         }

@@ -23,7 +23,7 @@ namespace MIRITRO
         /// <summary>
         /// This handler is wired to this form's Load event, so Baglan runs before any save.
         /// </summary>
-        private void TeklifAcklama_Load(object sender, EventArgs e)
+        private void FaturaAciklama_Load(object sender, EventArgs e)
         {
             SqlConnecitonClass.Baglan();
         }
@@ -90,7 +90,7 @@ namespace MIRITRO
             this.Name = "FaturaAciklama";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "FATURA AÇIKLAMA";
-            this.Load += new EventHandler(this.TeklifAcklama_Load);
+            this.Load += new EventHandler(this.FaturaAciklama_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -53,7 +53,7 @@ namespace MIRITRO
             this.Name = "StokSecim";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "STOK SEÇİM EKRANI";
-            this.Load += new System.EventHandler(this.CariSecim_Load);
+            this.Load += new System.EventHandler(this.StokSecim_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.ResumeLayout(false);

@@ -23,16 +23,16 @@ namespace MIRITRO
        
         int rowId;
         /// <summary>
-        /// Opens the shared connection before the first query, because CariTablo runs its query
+        /// Opens the shared connection before the first query, because StokDoldur runs its query
         /// straight away.
         /// </summary>
-        private void CariSecim_Load(object sender, EventArgs e)
+        private void StokSecim_Load(object sender, EventArgs e)
         {
             SqlConnecitonClass.Baglan();
-            CariTablo();
+            StokDoldur();
         }
 
-        private void CariTablo()
+        private void StokDoldur()
         {
             // The data source and the columns are cleared first, so the columns are rebuilt from
             // the aliases in the query; the row-click code reads cells by those aliases.

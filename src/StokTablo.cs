@@ -147,11 +147,11 @@ namespace MIRITRO
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            StokKayit stokDetay = new StokKayit();
+            StokKayit stokKayit = new StokKayit();
             // The edit form is opened with the last chosen row, which can be zero if no row has
             // been chosen yet.
-            stokDetay.stokId = stokGridRow;
-            stokDetay.ShowDialog();
+            stokKayit.stokId = stokGridRow;
+            stokKayit.ShowDialog();
         }
 
         private void detayGirişiToolStripMenuItem_Click(object sender, EventArgs e)
@@ -161,16 +161,16 @@ namespace MIRITRO
             // detail form.
             if (stokGridRow != 0)
             {                
-                int stok_ana = Convert.ToInt32(sql.CommScalar("SELECT st_alt_1 FROM STOK WHERE st_id=" + stokGridRow));
-                int stok_alt = Convert.ToInt32(sql.CommScalar("SELECT st_alt_2 FROM STOK WHERE st_id=" + stokGridRow));
-                int stokAlt = Convert.ToInt32(sql.CommScalar("SELECT st_alt_3 FROM STOK WHERE st_id=" + stokGridRow));
-                if (stok_ana == 1006 & stok_alt == 1 & stokAlt == 1)
+                int stokAlt1 = Convert.ToInt32(sql.CommScalar("SELECT st_alt_1 FROM STOK WHERE st_id=" + stokGridRow));
+                int stokAlt2 = Convert.ToInt32(sql.CommScalar("SELECT st_alt_2 FROM STOK WHERE st_id=" + stokGridRow));
+                int stokAlt3 = Convert.ToInt32(sql.CommScalar("SELECT st_alt_3 FROM STOK WHERE st_id=" + stokGridRow));
+                if (stokAlt1 == 1006 & stokAlt2 == 1 & stokAlt3 == 1)
                 {
                     StokDetayPC stokDetayPC = new StokDetayPC();
                     stokDetayPC.stokId = stokGridRow;
                     stokDetayPC.ShowDialog();
                 }
-                else if (stok_ana == 1006 & stok_alt == 2 & stokAlt == 5)
+                else if (stokAlt1 == 1006 & stokAlt2 == 2 & stokAlt3 == 5)
                 {
                     StokDetayPC stokDetayPC = new StokDetayPC();
                     stokDetayPC.stokId = stokGridRow;

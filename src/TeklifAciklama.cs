@@ -23,7 +23,7 @@ namespace MIRITRO
         /// <summary>
         /// Baglan runs on Load, before the save button can be clicked.
         /// </summary>
-        private void TeklifAcklama_Load(object sender, EventArgs e)
+        private void TeklifAciklama_Load(object sender, EventArgs e)
         {
             SqlConnecitonClass.Baglan();
         }
@@ -87,7 +87,7 @@ namespace MIRITRO
             this.Name = "TeklifAciklama";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "TEKLİF AÇIKLAMA";
-            this.Load += new EventHandler(this.TeklifAcklama_Load);
+            this.Load += new EventHandler(this.TeklifAciklama_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
